@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class CheckWheelCollision : MonoBehaviour {
+	public static bool Hitflag;
+}

@@ -1,0 +1,7 @@
+// Stand-in for the ad service's script: it shows no ad.
+using UnityEngine;
+public class GoogleMobileAdsDemoScript : MonoBehaviour
+{
+	public void RequestInterstitial () { }
+	public void ShowInterstitial () { }
+}
