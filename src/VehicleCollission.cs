@@ -4,7 +4,7 @@ using UnityEngine.UI;
 public class VehicleCollission : MonoBehaviour 
 {
 	bool flag;
-	GameObject skid;
+	GameObject canvas;
 	public Image airbar;
 	public static float value;
 	public static bool airlevel;
@@ -14,7 +14,7 @@ public class VehicleCollission : MonoBehaviour
 	{
 		Gads.RequestInterstitial ();
 		flag = false;
-		skid =GameObject.Find ("Canvas");
+		canvas =GameObject.Find ("Canvas");
 		airlevel = false;
 	}
 	
@@ -23,7 +23,7 @@ public class VehicleCollission : MonoBehaviour
 	{
 		// Fills only after a ramp trigger and while Canvas child 1 is active; once airlevel is
 		// set, filling stops.
-		if(skid.transform.GetChild(1).gameObject.activeInHierarchy && !airlevel && flag)
+		if(canvas.transform.GetChild(1).gameObject.activeInHierarchy && !airlevel && flag)
 		{
 			RectTransform t=airbar.rectTransform; 
 			t.localScale+=new Vector3(0,value,0);
