@@ -25,8 +25,7 @@ public class VehicleCollission : MonoBehaviour
 		// set, filling stops.
 		if(canvas.transform.GetChild(1).gameObject.activeInHierarchy && !airlevel && flag)
 		{
-			RectTransform t=airbar.rectTransform; 
-			t.localScale+=new Vector3(0,value,0);
+			airbar.rectTransform.localScale+=new Vector3(0,value,0);
 			// Scale grows by value every frame with no clamp; the level ends once it passes 0.98.
 			if(airbar.transform.localScale.y>0.98f)
 			{
